@@ -9,7 +9,11 @@ here=$(cd "$(dirname "$0")" && pwd)
 cd "$here"
 answers() { curl -ksf -o /dev/null https://localhost:7023/api/Department/allDepartments; }
 if [ "${1:-}" = stop ]; then
-  if [ -f server.pid ]; then kill "$(cat server.pid)" 2>/dev/null || true; rm -f server.pid; fi
+  if [ -f server.pid ]; then
+    pid=$(cat server.pid); kill "$pid" 2>/dev/null || true
+    while kill -0 "$pid" 2>/dev/null; do sleep 0.2; done
+    rm -f server.pid
+  fi
   exit 0
 fi
 if answers; then exit 0; fi

@@ -22,7 +22,7 @@ namespace TimerTaskClient.Klassen.Communication
         {
             // Callers get Locked with a null Body when the request throws, timeout included.
             ReturnContent returnContent = new ReturnContent();
-            returnContent.ResponseCode = HttpStatusCode.Locked;
+            returnContent.ResponseCode = (HttpStatusCode)423;
             returnContent.Body = null;
 
 
@@ -80,11 +80,11 @@ namespace TimerTaskClient.Klassen.Communication
             try
             {
                 // Synchronous send: the calling thread waits for the response.
-                HttpResponseMessage httpResponse = httpClient.Send(httpRequest);
+                HttpResponseMessage httpResponse = httpClient.SendAsync(httpRequest).Result;
 
 
 
-                using (StreamReader responseObject = new StreamReader(httpResponse.Content.ReadAsStream()))
+                using (StreamReader responseObject = new StreamReader(httpResponse.Content.ReadAsStreamAsync().Result))
                 {
                     string responseValue = responseObject.ReadToEnd();
 
@@ -129,7 +129,7 @@ namespace TimerTaskClient.Klassen.Communication
 
     public class ReturnContent
     {
-        public object Body { get; set; }
+        public string Body { get; set; }
 
         public HttpStatusCode ResponseCode { get; set; }
 

@@ -4,7 +4,6 @@ using System.Net.Http;
 using System.Text.Json;
 using TimerTaskClient.Properties;
 using System.Drawing.Imaging;
-using System.Runtime.Intrinsics.Arm;
 
 namespace TimerTaskClient.Klassen.Communication
 {

@@ -1,0 +1,15 @@
+#!/usr/bin/env bash
+# Installs what is missing (Mono, Xvfb), builds everything, starts a fresh stand-in server, runs
+# all tests under a virtual display and stops the server again.
+set -u
+cd "$(dirname "$0")"
+if ! command -v mono > /dev/null || ! command -v xvfb-run > /dev/null; then
+  apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb > /dev/null || exit 1
+fi
+dotnet build TimerTaskClient.sln --nologo -v q -clp:ErrorsOnly || exit 1
+bash stubs/server/run.sh stop
+bash stubs/server/run.sh || exit 1
+LANG=de_DE.UTF-8 DOTNET_CLI_UI_LANGUAGE=en xvfb-run -a dotnet test tests/TimerTaskClient.Tests --no-build --nologo
+status=$?
+bash stubs/server/run.sh stop
+exit $status
