@@ -207,7 +207,7 @@ namespace TimerTaskClient.Klassen.Communication
         /// Never returns null: an unknown date gets a new empty day appended to
         /// GlobalVariables.days. Do not call it while GlobalVariables.days is being enumerated.
         /// </summary>
-        private static DayDateClass GetDayDateObject(int year, int month, int day)
+        internal static DayDateClass GetDayDateObject(int year, int month, int day)
         {
             DayDateClass temp = null;
 
