@@ -9,7 +9,7 @@ fi
 dotnet build TimerTaskClient.sln --nologo -v q -clp:ErrorsOnly || exit 1
 bash stubs/server/run.sh stop
 bash stubs/server/run.sh || exit 1
-LANG=de_DE.UTF-8 DOTNET_CLI_UI_LANGUAGE=en xvfb-run -a dotnet test tests/TimerTaskClient.Tests --no-build --nologo
+LANG=de_DE.UTF-8 DOTNET_CLI_UI_LANGUAGE=en timeout 1200 xvfb-run -a dotnet test tests/TimerTaskClient.Tests --no-build --nologo
 status=$?
 bash stubs/server/run.sh stop
 exit $status

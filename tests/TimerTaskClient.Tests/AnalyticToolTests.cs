@@ -15,7 +15,8 @@ namespace TimerTaskClient.Tests
             mainForm.Show();
             mainForm.textBoxEmail.Text = "analyse@firma.de";
             mainForm.textBoxPassword.Text = Ui.Password;
-            mainForm.buttonLogin.PerformClick();
+            MainForm window = mainForm;
+            Assert.Empty(Ui.MessageBoxes(() => window.buttonLogin.PerformClick()));
             mainForm.buttonAnalytic.PerformClick();
             return mainForm.analyticTool1;
         }
