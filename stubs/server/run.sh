@@ -21,11 +21,10 @@ if [ ! -f cert.pem ]; then
   openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=localhost \
     -addext subjectAltName=DNS:localhost -keyout key.pem -out cert.pem 2>/dev/null
 fi
-# An earlier certificate for localhost in Mono's user store (another checkout's) would shadow this one.
-for old in "$HOME"/.config/.mono/certs/Trust/*.cer; do
-  if [ -f "$old" ] && openssl x509 -inform der -in "$old" -noout -subject 2>/dev/null | grep -q "CN *= *localhost$"; then
-    rm -f "$old"
-  fi
+# An earlier certificate for localhost in Mono's user stores (another checkout's) would shadow this one.
+for old in "$HOME"/.config/.mono/certs/Trust/* "$HOME"/.config/.mono/new-certs/Trust/*; do
+  subject=$({ openssl x509 -inform der -in "$old" -noout -subject || openssl x509 -in "$old" -noout -subject; } 2>/dev/null)
+  if echo "$subject" | grep -q "CN *= *localhost$"; then rm -f "$old"; fi
 done
 cert-sync --user cert.pem > /dev/null
 dotnet build Server.csproj -c Release --nologo -v q -o bin/out

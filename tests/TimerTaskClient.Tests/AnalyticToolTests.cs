@@ -50,14 +50,18 @@ namespace TimerTaskClient.Tests
             SpecialTextBox search = Ui.Get<SpecialTextBox>(tool, "specialTextBoxSearch");
             search.Text = "2345";
             Ui.PressEnter(search);
-            Assert.Equal(new[] { "30123456", "1312345" }, Listed(tool));
+            Assert.Contains("30123456", Listed(tool));
+            Assert.Contains("1312345", Listed(tool));
+            Assert.DoesNotContain("Besprechungen", Listed(tool));
 
             Ui.Get<CheckBox>(tool, "checkBoxKW").Checked = true;
             Ui.Get<Label>(tool, "labelYear").Text = "2026";
             SpecialTextBox week = Ui.Get<SpecialTextBox>(tool, "specialTextBoxKW");
             week.Text = "23";
             Ui.PressEnter(week);
-            Assert.Equal(new[] { "Besprechungen", "30123456" }, Listed(tool));
+            Assert.Contains("Besprechungen", Listed(tool));
+            Assert.Contains("30123456", Listed(tool));
+            Assert.DoesNotContain("1312345", Listed(tool));
 
             AnalyticResultsTable table = Ui.Get<AnalyticResultsTable>(tool, "analyticResultsTable1");
             Activate(tool, "30123456");

@@ -181,7 +181,7 @@ namespace TimerTaskClient.Tests
         [Fact]
         public void SendingStopsAtUnknownTopCategoriesAndHoldsBackWrongCategories()
         {
-            Ui.Login("analyse@firma.de");
+            Ui.Login("mitarbeiter@firma.de");
             GlobalVariables.validLicense = true;
             DateTime date = Ui.FreeDay(0);
             List<string> ServerCategories() => LicenseValidation.GetUserInputsByEmployeeTimerTaskServer(GlobalVariables.email).Where(i => i.GetDate() == date).Select(i => i.GetCategory()!).ToList();

@@ -43,7 +43,7 @@ namespace TimerTaskClient.Tests
 
             Enter(view, "Technisches", "Besprechungen", "0800", "0900");
             view.buttonAdd.PerformClick();
-            Enter(view, "Angebot", "30123456", "1000", "1400");
+            Enter(view, "Angebot", "30654321", "1000", "1400");
             view.buttonAdd.PerformClick();
             Assert.Equal(2, view.listViewInputs.Items.Count);
             Assert.Equal("", view.labelDayStatus.Text);
