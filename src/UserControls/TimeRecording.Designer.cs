@@ -281,7 +281,7 @@ namespace TimerTaskClient.UserControls {
             buttonSend.FlatStyle = FlatStyle.Flat;
             buttonSend.Image = TimerTaskClient.Properties.Resources.send_24px_210210210;
             buttonSend.ImageAlign = ContentAlignment.MiddleLeft;
-            buttonSend.Location = new Point(772, 372);
+            buttonSend.Location = new Point(396, 372);
             buttonSend.Name = "buttonSend";
             buttonSend.Size = new Size(110, 34);
             buttonSend.TabIndex = 22;
