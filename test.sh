@@ -9,7 +9,10 @@ fi
 dotnet build TimerTaskClient.sln --nologo -v q -clp:ErrorsOnly || exit 1
 bash stubs/server/run.sh stop
 bash stubs/server/run.sh || exit 1
-LANG=de_DE.UTF-8 DOTNET_CLI_UI_LANGUAGE=en timeout 1200 xvfb-run -a dotnet test tests/TimerTaskClient.Tests --no-build --nologo
-status=$?
+log=$(mktemp)
+LANG=de_DE.UTF-8 DOTNET_CLI_UI_LANGUAGE=en timeout 1200 xvfb-run -a dotnet test tests/TimerTaskClient.Tests --no-build --nologo | tee "$log"
+status=${PIPESTATUS[0]}
+sed -nE 's/.*Failed: +([0-9]+), Passed: +([0-9]+).*/\2 passed, \1 failed/p' "$log"
+rm -f "$log"
 bash stubs/server/run.sh stop
 exit $status

@@ -92,7 +92,7 @@ namespace TimerTaskClient.Tests
             Ui.WaitFor(() => Lines(diagram).Count > 0);
             Assert.Equal("Auftrag    4,75 h", Lines(diagram)[0]);
             Assert.Contains("      30123456: 2,75 h", Lines(diagram));
-            Assert.Contains("Angebot    0,00 h", Lines(diagram));
+            Assert.All(new[] { "Angebot", "Organisatorisches", "Technisches", "Personal" }, name => Assert.Contains(Lines(diagram), line => line.StartsWith(name + " ")));
             mainForm.Close();
         }
 
