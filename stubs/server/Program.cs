@@ -51,30 +51,20 @@ void Store(UserInput input)
     if (!order.GetWeeksOfYear().Contains(week)) order.AddWeekOfYear(week);
 }
 
-// Runs change on the user with the body's id, or answers 404.
-async Task<IResult> ChangeUser(HttpRequest request, Action<User, User> change)
+// Runs change on what find gives for the request's body, or answers 404 when it gives nothing.
+async Task<IResult> Change<TSent, TItem>(HttpRequest request, Func<TSent, TItem> find, Action<TItem, TSent> change) where TItem : class
 {
-    User sent = await Body<User>(request);
+    TSent sent = await Body<TSent>(request);
     lock (gate)
     {
-        User user = users.FirstOrDefault(u => u.thisID == sent.thisID);
-        if (user == null) return Results.NotFound();
-        change(user, sent);
+        TItem item = find(sent);
+        if (item == null) return Results.NotFound();
+        change(item, sent);
         return Results.Ok();
     }
 }
-
-async Task<IResult> ChangeOrder(HttpRequest request, Action<Order, Order> change)
-{
-    Order sent = await Body<Order>(request);
-    lock (gate)
-    {
-        Order order = orders.FirstOrDefault(o => o.thisID == sent.thisID);
-        if (order == null) return Results.NotFound();
-        change(order, sent);
-        return Results.Ok();
-    }
-}
+User ById(User sent) => users.FirstOrDefault(u => u.thisID == sent.thisID);
+Order OrderById(Order sent) => orders.FirstOrDefault(o => o.thisID == sent.thisID);
 
 var api = app.MapGroup("/api");
 
@@ -98,34 +88,20 @@ api.MapPost("/User/register", async (HttpRequest request) =>
         return Results.Ok();
     }
 });
-api.MapPut("/User/changePassword", async (HttpRequest request) =>
+api.MapPut("/User/changePassword", (HttpRequest request) => Change<ChangePasswordModel, User>(request, sent => ByMail(sent.Email), (user, sent) =>
 {
-    ChangePasswordModel change = await Body<ChangePasswordModel>(request);
-    lock (gate)
-    {
-        User user = ByMail(change.Email);
-        if (user == null) return Results.NotFound();
-        user.SetPassword(change.NewPassword);
-        user.SetResetPassword(false);
-        return Results.Ok();
-    }
-});
-api.MapPut("/User/changeUserName", async (HttpRequest request) =>
+    user.SetPassword(sent.NewPassword);
+    user.SetResetPassword(false);
+}));
+api.MapPut("/User/changeUserName", (HttpRequest request) => Change<ChangeNameModel, User>(request, sent => ByMail(sent.Email), (user, sent) =>
 {
-    ChangeNameModel change = await Body<ChangeNameModel>(request);
-    lock (gate)
-    {
-        User user = ByMail(change.Email);
-        if (user == null) return Results.NotFound();
-        user.SetFirstName(change.FirstName);
-        user.SetLastName(change.LastName);
-        return Results.Ok();
-    }
-});
+    user.SetFirstName(sent.FirstName);
+    user.SetLastName(sent.LastName);
+}));
 api.MapGet("/User/allEmployees", () => { lock (gate) return Results.Json(users.Select(WithoutPassword).ToList()); });
-api.MapPut("/User/resetPassword", (HttpRequest request) => ChangeUser(request, (user, sent) => user.SetResetPassword(true)));
-api.MapPut("/User/changeUserRight", (HttpRequest request) => ChangeUser(request, (user, sent) => user.SetRight(sent.thisRight)));
-api.MapDelete("/User/deleteUser", (HttpRequest request) => ChangeUser(request, (user, sent) => users.Remove(user)));
+api.MapPut("/User/resetPassword", (HttpRequest request) => Change<User, User>(request, ById, (user, sent) => user.SetResetPassword(true)));
+api.MapPut("/User/changeUserRight", (HttpRequest request) => Change<User, User>(request, ById, (user, sent) => user.SetRight(sent.thisRight)));
+api.MapDelete("/User/deleteUser", (HttpRequest request) => Change<User, User>(request, ById, (user, sent) => users.Remove(user)));
 api.MapGet("/User/getFaultyDays", () =>
 {
     lock (gate)
@@ -186,17 +162,7 @@ foreach (var (route, categories) in new[] { ("TopCategory", seed.TopCategories),
         lock (gate) categories.Add(new Category(NextId(categories.Select(c => c.thisID)), name));
         return Results.Ok();
     });
-    api.MapPut($"/{route}/changeName", async (HttpRequest request) =>
-    {
-        Category sent = await Body<Category>(request);
-        lock (gate)
-        {
-            Category category = categories.FirstOrDefault(c => c.thisID == sent.thisID);
-            if (category == null) return Results.NotFound();
-            category.SetName(sent.thisName);
-            return Results.Ok();
-        }
-    });
+    api.MapPut($"/{route}/changeName", (HttpRequest request) => Change<Category, Category>(request, sent => categories.FirstOrDefault(c => c.thisID == sent.thisID), (category, sent) => category.SetName(sent.thisName)));
     api.MapDelete($"/{route}/deleteCategory", async (HttpRequest request) =>
     {
         Category sent = await Body<Category>(request);
@@ -206,8 +172,8 @@ foreach (var (route, categories) in new[] { ("TopCategory", seed.TopCategories),
 
 api.MapGet("/Department/allDepartments", () => Results.Json(seed.Departments));
 api.MapGet("/Order/allOrders", () => { lock (gate) return Results.Json(orders.ToList()); });
-api.MapPut("/Order/updateStartDate", (HttpRequest request) => ChangeOrder(request, (order, sent) => order.SetStartDate(sent.thisStartDate)));
-api.MapPut("/Order/updateEvaluation", (HttpRequest request) => ChangeOrder(request, (order, sent) => order.SetEvaluated(sent.thisEvaluated)));
+api.MapPut("/Order/updateStartDate", (HttpRequest request) => Change<Order, Order>(request, OrderById, (order, sent) => order.SetStartDate(sent.thisStartDate)));
+api.MapPut("/Order/updateEvaluation", (HttpRequest request) => Change<Order, Order>(request, OrderById, (order, sent) => order.SetEvaluated(sent.thisEvaluated)));
 
 app.Run();
 
