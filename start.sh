@@ -6,6 +6,10 @@ cd "$(dirname "$0")"
 if ! command -v mono > /dev/null || ! command -v xvfb-run > /dev/null; then
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb > /dev/null
 fi
+if ! locale -a | grep -qx de_DE.utf8; then
+  [ -f /usr/share/i18n/locales/de_DE ] || { apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq locales > /dev/null; }
+  localedef -i de_DE -f UTF-8 de_DE.UTF-8
+fi
 dotnet build src/TimerTaskClient.csproj --nologo -v q -clp:ErrorsOnly
 bash stubs/server/run.sh
 if [ -n "${DISPLAY:-}" ]; then

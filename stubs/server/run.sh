@@ -23,6 +23,7 @@ if [ ! -f cert.pem ]; then
 fi
 # An earlier certificate for localhost in Mono's user stores (another checkout's) would shadow this one.
 for old in "$HOME"/.config/.mono/certs/Trust/* "$HOME"/.config/.mono/new-certs/Trust/*; do
+  [ -f "$old" ] || continue
   subject=$({ openssl x509 -inform der -in "$old" -noout -subject || openssl x509 -in "$old" -noout -subject; } 2>/dev/null)
   if echo "$subject" | grep -q "CN *= *localhost$"; then rm -f "$old"; fi
 done
