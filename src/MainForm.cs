@@ -47,6 +47,12 @@ namespace TimerTaskClient
                 MessageBox.Show("Keine Verbindung zum Server.");
                 return;
             }
+            // The rejected answer to a wrong e-mail or password carries no names.
+            if (string.IsNullOrEmpty(GlobalVariables.firstName) && string.IsNullOrEmpty(GlobalVariables.lastName))
+            {
+                MessageBox.Show("E-Mail oder Passwort ist falsch.");
+                return;
+            }
 
             PreperationForServerCom.GetDataOfEmployee();
             buttonAnalytic.Visible = GlobalVariables.userRight == User.UserRight.erweitert || GlobalVariables.userRight == User.UserRight.analyse;

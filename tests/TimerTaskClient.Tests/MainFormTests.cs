@@ -31,6 +31,12 @@ namespace TimerTaskClient.Tests
             Assert.NotEmpty(GlobalVariables.orderNumbers);
             analyse.Close();
 
+            MainForm wrong = LoginThroughWindow("mitarbeiter@firma.de", "falsch", out messages);
+            Assert.Equal(new[] { "E-Mail oder Passwort ist falsch." }, messages);
+            Assert.True(wrong.panelLogin.Visible);
+            Assert.False(wrong.timeRecording1.Visible);
+            wrong.Close();
+
             MainForm admin = LoginThroughWindow("admin@firma.de", Ui.Password, out _);
             Assert.True(admin.buttonAdmin.Visible);
             Assert.False(admin.buttonAnalytic.Visible);
