@@ -116,10 +116,14 @@ namespace TimerTaskClient
         {
             if (adminArea == null)
             {
-                adminArea = new AdminArea() { Location = analyticTool1.Location, Size = analyticTool1.Size, Anchor = analyticTool1.Anchor };
+                adminArea = new AdminArea() { Location = analyticTool1.Location, Anchor = analyticTool1.Anchor };
                 Controls.Add(adminArea);
+                ClientSize = new Size(Math.Max(ClientSize.Width, adminArea.Right), Math.Max(ClientSize.Height, adminArea.Bottom));
             }
             ShowView(adminArea);
+            // Loaded again once shown: users registered meanwhile appear, and the lists lay out
+            // their scroll bars.
+            adminArea.InitComponents();
         }
 
         private void buttonAccount_Click(object sender, EventArgs e)

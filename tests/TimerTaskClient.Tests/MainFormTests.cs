@@ -41,7 +41,16 @@ namespace TimerTaskClient.Tests
             Assert.True(admin.buttonAdmin.Visible);
             Assert.False(admin.buttonAnalytic.Visible);
             admin.buttonAdmin.PerformClick();
-            Assert.Contains(admin.Controls.OfType<UserControls.AdminArea>(), a => a.Visible);
+            UserControls.AdminArea adminArea = Assert.Single(admin.Controls.OfType<UserControls.AdminArea>(), a => a.Visible);
+            FlowLayoutPanel users = Ui.Get<FlowLayoutPanel>(adminArea, "flowLayoutUsers");
+            Assert.All(users.Controls.Cast<Control>(), row => Assert.True(row.Right <= users.ClientSize.Width, row.Right + " > " + users.ClientSize.Width));
+            string email = Ui.NewEmail();
+            MainForm registration = new MainForm();
+            registration.Show();
+            Register(registration, email);
+            registration.Close();
+            admin.buttonAdmin.PerformClick();
+            Assert.Contains(users.Controls.OfType<UserControls.UserSettings>(), row => row.Controls.OfType<Label>().Any(l => l.Text == email));
             admin.Close();
         }
 
