@@ -51,8 +51,8 @@ namespace TimerTaskClient.Entities
             thisEmail = email;
             thisResetPassword = resetPassword;
             thisStartDate = startDate;
-            // Maps 0 to standard, 1 to erweitert and 2 to analyse; any other number leaves
-            // thisRight at standard.
+            // Maps 0 to standard, 1 to erweitert, 2 to analyse and 3 to admin; any other number
+            // leaves thisRight at standard.
             switch(right)
             {
                 case 0 :
@@ -63,6 +63,9 @@ namespace TimerTaskClient.Entities
                     break;
                 case 2:
                     thisRight = UserRight.analyse;
+                    break;
+                case 3:
+                    thisRight = UserRight.admin;
                     break;
             }
         }

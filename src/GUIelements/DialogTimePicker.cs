@@ -25,9 +25,8 @@ namespace TimerTaskClient.GUIelements
 
             timeOutside = time;
 
-            // This draws straight onto the form outside the Paint cycle. Paint does its drawing
-            // only on the first call, so after that the picture exists only as the handlers draw
-            // it.
+            // This draws straight onto the form outside the Paint cycle. Paint does the first
+            // drawing once; later calls redraw the shown face with its chosen hour or minute.
             formGraphics = CreateGraphics();
             formGraphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
 
@@ -168,9 +167,10 @@ namespace TimerTaskClient.GUIelements
         readonly Pen penLightGrey;
 
         /// <summary>
-        /// The full drawing runs only once. The hand goes from the centre (140, 230) to the panel
-        /// location plus 13, near the middle of the 28 px panel; for hour 0 at (127, 117) it ends
-        /// at (140, 130), straight up.
+        /// The first drawing runs only once; a later repaint, e.g. after the dialog was covered,
+        /// redraws the shown face as a click on its readout does. The hand goes from the centre
+        /// (140, 230) to the panel location plus 13, near the middle of the 28 px panel; for hour 0
+        /// at (127, 117) it ends at (140, 130), straight up.
         /// </summary>
         private void DialogTimePicker_Paint(
             object? 
@@ -195,6 +195,14 @@ namespace TimerTaskClient.GUIelements
                     penBlue, 140, 230,
                     panelHour[hourIntern].Location.X + 13,
                     panelHour[hourIntern].Location.Y + 13);
+            }
+            else if (panelHour[0].Visible)
+            {
+                labelTimeSet1_Click(sender, e);
+            }
+            else
+            {
+                labelTimeSet2_Click(sender, e);
             }
             Update();
         }
@@ -679,6 +687,15 @@ namespace TimerTaskClient.GUIelements
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                formGraphics.Dispose();
+                myBrushLightGrey.Dispose();
+                myBrushDarkGrey.Dispose();
+                myBrushBlue.Dispose();
+                penLightGrey.Dispose();
+                penBlue.Dispose();
             }
             base.Dispose(disposing);
         }

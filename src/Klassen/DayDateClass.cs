@@ -25,12 +25,12 @@ namespace TimerTaskClient.Klassen
         public DayDateClass(List<UserInput> userInputs, int year, int month, int day, bool dayIsAway)
         {
             // The list is kept by reference, not copied, so later changes by the caller show up
-            // here. The empty flag starts true whatever the list holds.
+            // here. The day is empty when the list holds no entry.
             thisUserInputs = userInputs;
             thisYear = year;
             thisMonth = month;
             thisDay = day;
-            thisDayIsEmpty = true;
+            thisDayIsEmpty = thisUserInputs.Count == 0;
             thisDayIsAway = dayIsAway;
 
             // The day is faulty if any entry has start not before end. For an empty list the flag

@@ -84,7 +84,7 @@ namespace TimerTaskClient.Klassen
             int z = (i - 17) / 25; // Korrekturfaktor gegen Mondfehler
             int j = i - i / 4 - (i - z) / 3 + 19 * x + 15;
             j -= 30 * (j / 30);
-            j -= (j / 28) * ((1 - j / 28) * (29 / (j + 1)) * ((21 - x) / 11));
+            j -= (j / 28) * (1 - (j / 28) * (29 / (j + 1)) * ((21 - x) / 11));
             int k = jahr + jahr / 4 + j + 2 - i + i / 4;
             k -= 7 * (k / 7);
             int l = j - k;

@@ -298,19 +298,21 @@ namespace TimerTaskClient.UserControls
                 buttonMenu[0].Enabled = false;
                 navigation[0].Enabled = false;
                 clickedOrder = (Order)result.FocusedItem.Tag;
+                // Each load keeps its own order and inputs, so the list may change or another
+                // order be clicked before its results are shown.
+                Order order = clickedOrder;
 
                 var treadsearch = new Thread(() =>
                 {
-                    inputsByOrder = LicenseValidation.GetInputsByOrder(clickedOrder.GetOrderName());
+                    List<UserInput> inputs = LicenseValidation.GetInputsByOrder(order.GetOrderName());
                     // Sorting by date is needed for the date grouping in ShowOrderData.
-                    inputsByOrder.Sort((a, b) => a.GetDate().CompareTo(b.GetDate()));
+                    inputs.Sort((a, b) => a.GetDate().CompareTo(b.GetDate()));
 
                     Invoke(() =>
                     {
-                        // FocusedItem is read when this callback runs, not when the item was
-                        // clicked.
-                        analyticResultsTable1.SetTitle(result.FocusedItem.Text);
-                        analyticResultsTable1.SetShownOrder(clickedOrder);
+                        inputsByOrder = inputs;
+                        analyticResultsTable1.SetTitle(order.GetOrderName());
+                        analyticResultsTable1.SetShownOrder(order);
                         analyticResultsTable1.InitUserInputList(inputsByOrder);
 
                         ShowOrderData();

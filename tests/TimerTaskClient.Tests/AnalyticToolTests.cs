@@ -65,7 +65,9 @@ namespace TimerTaskClient.Tests
 
             AnalyticResultsTable table = Ui.Get<AnalyticResultsTable>(tool, "analyticResultsTable1");
             Activate(tool, "30123456");
+            Ui.Get<Button>(tool, "buttonFilterOrder").PerformClick();
             Ui.WaitFor(() => table.flowLayoutBottom.Controls.Count == 2);
+            Assert.Equal("30123456", Ui.Get<Label>(table, "labelTitle").Text);
             List<Label> top = table.flowLayoutTop.Controls.OfType<Label>().ToList();
             Assert.Equal(2, top.Count);
             Assert.StartsWith("mitarbeiter@firma.de", top[0].Text);

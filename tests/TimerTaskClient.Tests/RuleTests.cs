@@ -163,7 +163,10 @@ namespace TimerTaskClient.Tests
             Assert.Equal(new[] { "7 08:00-09:00", "-1 09:15-12:00", "-1 12:30-13:00" }, Pieces(8, 13));
             Assert.Equal(new[] { "7 11:00-12:00", "-1 12:30-15:00", "-1 15:15-16:00" }, Pieces(11, 16));
             Assert.Equal(new[] { "7 10:00-12:00", "-1 12:30-14:00" }, Pieces(10, 14));
-            Assert.Equal(new[] { "-1 12:30-14:00" }, Pieces(12, 14));
+            Assert.Equal(new[] { "7 12:30-14:00" }, Pieces(12, 14));
+            Assert.Empty(Pieces(12, 12.25));
+            Assert.Equal(new[] { "7 09:15-12:00", "-1 12:30-13:00" }, Pieces(9, 13));
+            Assert.Equal(new[] { "7 12:30-15:00", "-1 15:15-16:00" }, Pieces(12, 16));
             Assert.Equal(new[] { "7 10:00-12:00" }, Pieces(10, 12.25));
             Assert.Equal(new[] { "7 13:00-14:00" }, Pieces(13, 14));
 
@@ -206,6 +209,16 @@ namespace TimerTaskClient.Tests
             Assert.Equal(new[] { "Sonstiges" }, ServerCategories());
             Assert.Contains(GlobalVariables.userInputs, i => i.GetCategory() == "Kaffeepause");
             Assert.Contains(day.GetuserInputs(), i => i.GetCategory() == "Kaffeepause");
+
+            // An entry deleted here that the server no longer holds: the deletion fails, stays
+            // listed, and the new entry is not sent past it.
+            UserInput gone = day.GetuserInputs().Single(i => i.GetCategory() == "Sonstiges");
+            Assert.True(new ServerComREST().DeleteEntities(new List<UserInput>() { gone }));
+            day.RemoveUserInput(gone);
+            day.AddUserInput(new UserInput(-1, "Technisches", "Besprechungen", "", GlobalVariables.email, date, H(15), H(16), false, true, false));
+            Ui.MessageBoxes(PreperationForServerCom.SendUserInputsToTimerTaskServer);
+            Assert.Empty(ServerCategories());
+            Assert.Equal(new[] { gone }, GlobalVariables.listOfDeletedInputs);
         }
 
         [Fact]

@@ -82,11 +82,17 @@ namespace TimerTaskClient.Tests
             view.buttonSend.PerformClick();
             Assert.Equal(new[] { "13:00-14:00" }, ServerTimes(date));
 
+            Enter(view, "Technisches", "Besprechungen", "1500", "1600");
+            view.buttonAdd.PerformClick();
             view.checkBoxAway.Checked = true;
             view.buttonSend.PerformClick();
             Assert.True(LicenseValidation.GetUserInputsByEmployeeTimerTaskServer(GlobalVariables.email).Single(i => i.GetDate() == date).GetDayAway());
             Assert.True(view.checkBoxAway.Checked);
             Assert.Equal("", view.labelDayStatus.Text);
+
+            view.checkBoxAway.Checked = false;
+            view.buttonSend.PerformClick();
+            Assert.Empty(ServerTimes(date));
             form.Close();
         }
 
@@ -114,6 +120,25 @@ namespace TimerTaskClient.Tests
             Ui.Raise(Ui.Get<Label>(dialog, "labelMinute35"), "OnClick", EventArgs.Empty);
             Ui.Get<Button>(dialog, "buttonOk").PerformClick();
             Assert.Equal("14:35", box.Text);
+
+            // The dial disc is drawn again when the dialog is repainted, e.g. after being covered.
+            dialog = new DialogTimePicker(box, 8, 0);
+            dialog.Show();
+            Color DialAt()
+            {
+                Application.DoEvents();
+                using Bitmap pixel = new Bitmap(1, 1);
+                using (Graphics graphics = Graphics.FromImage(pixel))
+                {
+                    graphics.CopyFromScreen(dialog.PointToScreen(new Point(125, 245)), Point.Empty, new Size(1, 1));
+                }
+                return pixel.GetPixel(0, 0);
+            }
+            Assert.Equal(Color.FromArgb(90, 90, 95), DialAt());
+            dialog.Invalidate();
+            dialog.Update();
+            Assert.Equal(Color.FromArgb(90, 90, 95), DialAt());
+            dialog.Close();
         }
     }
 }

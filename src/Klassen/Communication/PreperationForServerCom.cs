@@ -27,6 +27,11 @@ namespace TimerTaskClient.Klassen.Communication
 
             foreach (UserInput changedInput in allChangedInputs)
             {
+                // A changed away entry deletes the day's other entries below, so they are neither
+                // checked nor sent.
+                if (changedInput.GetDayAway() == false && allChangedInputs.Any(input => input.GetDayAway() && input.GetDate() == changedInput.GetDate()))
+                    continue;
+
                 changedInput.GetCategory();
                 string topCategory = changedInput.GetTopCategory();
                 if (topCategory != null)
@@ -109,9 +114,9 @@ namespace TimerTaskClient.Klassen.Communication
                 }
             }
 
-            // Without a valid license and at least one valid changed entry, nothing is sent,
-            // deletions included.
-            if (GlobalVariables.validLicense == true && validChangedInputs != null && validChangedInputs.Count > 0)
+            // Without a valid license, and without a valid changed entry or a pending deletion,
+            // nothing is sent.
+            if (GlobalVariables.validLicense == true && validChangedInputs != null && (validChangedInputs.Count > 0 || GlobalVariables.listOfDeletedInputs.Count > 0))
             {
 
 
@@ -120,9 +125,11 @@ namespace TimerTaskClient.Klassen.Communication
 
                 if (GlobalVariables.listOfDeletedInputs.Count > 0)
                 {
-                    // Deletions are sent before inserts and updates.
+                    // Deletions are sent before inserts and updates. A failed deletion stays listed
+                    // for the next send, and nothing is inserted.
                     deleteWasSuccessful = serverComREST.DeleteEntities(GlobalVariables.listOfDeletedInputs);
-                    GlobalVariables.listOfDeletedInputs.Clear();
+                    if (deleteWasSuccessful)
+                        GlobalVariables.listOfDeletedInputs.Clear();
                 }
 
                 if (deleteWasSuccessful || GlobalVariables.listOfDeletedInputs.Count == 0)
@@ -234,8 +241,8 @@ namespace TimerTaskClient.Klassen.Communication
         /// <summary>
         /// Returns every entry flagged as changed, from all days. With autoPause on, an entry that
         /// contains a break start is returned as pieces around the break; the entry held by the day
-        /// itself is left unchanged. The multi-break cases need strict bounds: start &lt; break
-        /// start &lt; end.
+        /// itself is left unchanged. An entry that starts exactly at a break start has no piece
+        /// before that break, and the next piece keeps its ID.
         /// </summary>
         public static List<UserInput> GetChangedInputs()
         {
@@ -253,7 +260,7 @@ namespace TimerTaskClient.Klassen.Communication
                             // matches an entry spanning several breaks, so it must stay below the
                             // combined cases or only one break is cut out.
                             if (userInput.GetEndTime() > Properties.Settings.Default.pause1Start &&
-                                Properties.Settings.Default.pause1Start > userInput.GetStartTime() &&
+                                Properties.Settings.Default.pause1Start >= userInput.GetStartTime() &&
                                 userInput.GetEndTime() > Properties.Settings.Default.pause2Start &&
                                 Properties.Settings.Default.pause2Start > userInput.GetStartTime() &&
                                 userInput.GetEndTime() > Properties.Settings.Default.pause3Start &&
@@ -262,13 +269,15 @@ namespace TimerTaskClient.Klassen.Communication
                                 // Example with breaks 09:00–09:15, 12:00–12:30 and 15:00–15:15 and
                                 // an entry from 07:00 to 16:00. The pieces are 07:00–09:00,
                                 // 09:15–12:00, 12:30–15:00 and 15:15–16:00. Only the first piece
-                                // keeps the entry's ID; the others get -1.
+                                // keeps the entry's ID; the others get -1. An entry from 09:00
+                                // has no first piece, and 09:15–12:00 keeps the ID.
                                 UserInput pause1Start = new UserInput(userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), userInput.GetStartTime(), Properties.Settings.Default.pause1Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
-                                UserInput pause1Ende = new UserInput(-1, userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause1Ende, Properties.Settings.Default.pause2Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
+                                UserInput pause1Ende = new UserInput(pause1Start.GetDuration() > new TimeSpan(0) ? -1 : userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause1Ende, Properties.Settings.Default.pause2Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
                                 UserInput pause2Ende = new UserInput(-1, userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause2Ende, Properties.Settings.Default.pause3Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
                                 UserInput pause3Ende = new UserInput(-1, userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause3Ende, userInput.GetEndTime(), userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
 
-                                changedInputs.Add(pause1Start);
+                                if (pause1Start.GetDuration() > new TimeSpan(0))
+                                    changedInputs.Add(pause1Start);
                                 changedInputs.Add(pause1Ende);
                                 changedInputs.Add(pause2Ende);
                                 // The last piece is left out when its duration is not positive,
@@ -278,29 +287,31 @@ namespace TimerTaskClient.Klassen.Communication
                                     changedInputs.Add(pause3Ende);
                             }
                             else if (userInput.GetEndTime() > Properties.Settings.Default.pause1Start &&
-                                Properties.Settings.Default.pause1Start > userInput.GetStartTime() &&
+                                Properties.Settings.Default.pause1Start >= userInput.GetStartTime() &&
                                 userInput.GetEndTime() > Properties.Settings.Default.pause2Start &&
                                 Properties.Settings.Default.pause2Start > userInput.GetStartTime())
                             {
                                 UserInput pause1Start = new UserInput(userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), userInput.GetStartTime(), Properties.Settings.Default.pause1Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
-                                UserInput pause1Ende = new UserInput(-1, userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause1Ende, Properties.Settings.Default.pause2Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
+                                UserInput pause1Ende = new UserInput(pause1Start.GetDuration() > new TimeSpan(0) ? -1 : userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause1Ende, Properties.Settings.Default.pause2Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
                                 UserInput pause2Ende = new UserInput(-1, userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause2Ende, userInput.GetEndTime(), userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
 
-                                changedInputs.Add(pause1Start);
+                                if (pause1Start.GetDuration() > new TimeSpan(0))
+                                    changedInputs.Add(pause1Start);
                                 changedInputs.Add(pause1Ende);
                                 if (pause2Ende.GetDuration() > new TimeSpan(0))
                                     changedInputs.Add(pause2Ende);
                             }
                             else if (userInput.GetEndTime() > Properties.Settings.Default.pause2Start &&
-                                Properties.Settings.Default.pause2Start > userInput.GetStartTime() &&
+                                Properties.Settings.Default.pause2Start >= userInput.GetStartTime() &&
                                 userInput.GetEndTime() > Properties.Settings.Default.pause3Start &&
                                 Properties.Settings.Default.pause3Start > userInput.GetStartTime())
                             {
                                 UserInput pause2Start = new UserInput(userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), userInput.GetStartTime(), Properties.Settings.Default.pause2Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
-                                UserInput pause2Ende = new UserInput(-1, userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause2Ende, Properties.Settings.Default.pause3Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
+                                UserInput pause2Ende = new UserInput(pause2Start.GetDuration() > new TimeSpan(0) ? -1 : userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause2Ende, Properties.Settings.Default.pause3Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
                                 UserInput pause3Ende = new UserInput(-1, userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause3Ende, userInput.GetEndTime(), userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
 
-                                changedInputs.Add(pause2Start);
+                                if (pause2Start.GetDuration() > new TimeSpan(0))
+                                    changedInputs.Add(pause2Start);
                                 changedInputs.Add(pause2Ende);
                                 if (pause3Ende.GetDuration() > new TimeSpan(0))
                                     changedInputs.Add(pause3Ende);
@@ -310,11 +321,13 @@ namespace TimerTaskClient.Klassen.Communication
                             {
                                 // The single-break cases use >=, so an entry starting exactly at
                                 // the break start is included. Then no piece lies before the
-                                // break, and the only piece, from the break end on, gets ID -1.
+                                // break, and the only piece, from the break end on, keeps the
+                                // entry's ID; it is left out when the entry ends inside the break.
                                 if (Properties.Settings.Default.pause1Start == userInput.GetStartTime())
                                 {
-                                    UserInput pause1Ende = new UserInput(-1, userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause1Ende, userInput.GetEndTime(), userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
-                                    changedInputs.Add(pause1Ende);
+                                    UserInput pause1Ende = new UserInput(userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause1Ende, userInput.GetEndTime(), userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
+                                    if (pause1Ende.GetDuration() > new TimeSpan(0))
+                                        changedInputs.Add(pause1Ende);
                                 }
                                 else
                                 {
@@ -331,8 +344,9 @@ namespace TimerTaskClient.Klassen.Communication
                             {
                                 if (Properties.Settings.Default.pause2Start == userInput.GetStartTime())
                                 {
-                                    UserInput pause2Ende = new UserInput(-1, userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause2Ende, userInput.GetEndTime(), userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
-                                    changedInputs.Add(pause2Ende);
+                                    UserInput pause2Ende = new UserInput(userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause2Ende, userInput.GetEndTime(), userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
+                                    if (pause2Ende.GetDuration() > new TimeSpan(0))
+                                        changedInputs.Add(pause2Ende);
                                 }
                                 else
                                 {
@@ -349,8 +363,9 @@ namespace TimerTaskClient.Klassen.Communication
                             {
                                 if (Properties.Settings.Default.pause3Start == userInput.GetStartTime())
                                 {
-                                    UserInput pause3Ende = new UserInput(-1, userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause3Ende, userInput.GetEndTime(), userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
-                                    changedInputs.Add(pause3Ende);
+                                    UserInput pause3Ende = new UserInput(userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause3Ende, userInput.GetEndTime(), userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
+                                    if (pause3Ende.GetDuration() > new TimeSpan(0))
+                                        changedInputs.Add(pause3Ende);
                                 }
                                 else
                                 {

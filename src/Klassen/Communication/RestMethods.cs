@@ -29,10 +29,10 @@ namespace TimerTaskClient.Klassen.Communication
             HttpClientHandler clientHandler = new HttpClientHandler();
 
 
-            // A new client is made on every call. url is resolved against this base, so a url
-            // starting with '/' would drop the api/ segment. Send throws after 20 seconds, which
-            // ends in Locked.
-            HttpClient httpClient = new HttpClient(clientHandler)
+            // A new client is made on every call and disposed, with its handler, when the call
+            // returns. url is resolved against this base, so a url starting with '/' would drop the
+            // api/ segment. Send throws after 20 seconds, which ends in Locked.
+            using HttpClient httpClient = new HttpClient(clientHandler)
             {
                 BaseAddress = new Uri("https://" + Properties.Settings.Default.ipAddressServer + ":7023/api/"),
                 Timeout = new TimeSpan(0, 0, 20)
@@ -80,7 +80,7 @@ namespace TimerTaskClient.Klassen.Communication
             try
             {
                 // Synchronous send: the calling thread waits for the response.
-                HttpResponseMessage httpResponse = httpClient.SendAsync(httpRequest).Result;
+                using HttpResponseMessage httpResponse = httpClient.SendAsync(httpRequest).Result;
 
 
 
