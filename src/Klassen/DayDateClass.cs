@@ -68,7 +68,7 @@ namespace TimerTaskClient.Klassen
         /// <summary>
         /// Recomputes only the empty flag; call CheckFaultyInputs after replacing the list.
         /// </summary>
-        public void SetuserInputs(List<UserInput> userInputs)
+        public void SetUserInputs(List<UserInput> userInputs)
         {
             thisUserInputs = userInputs;
             if (thisUserInputs.Count > 0)
@@ -173,7 +173,7 @@ namespace TimerTaskClient.Klassen
             }
         }
 
-        public List<UserInput> GetuserInputs()
+        public List<UserInput> GetUserInputs()
         {
             return thisUserInputs;
         }

@@ -38,7 +38,7 @@ namespace TimerTaskClient.UserControls
             day = PreperationForServerCom.GetDayDateObject(date.Year, date.Month, date.Day);
 
             listViewInputs.Items.Clear();
-            foreach (UserInput input in day.GetuserInputs())
+            foreach (UserInput input in day.GetUserInputs())
             {
                 ListViewItem item = new ListViewItem(new[] { input.GetStartTime().ToString(@"hh\:mm") + " - " + input.GetEndTime().ToString(@"hh\:mm"), input.GetTopCategory() + " / " + input.GetCategory() + " / " + input.GetSubCategory() });
                 if (input.GetWrongTimeInput())
@@ -72,7 +72,7 @@ namespace TimerTaskClient.UserControls
 
         private UserInput? SelectedInput()
         {
-            return listViewInputs.SelectedIndices.Count == 0 ? null : day.GetuserInputs()[listViewInputs.SelectedIndices[0]];
+            return listViewInputs.SelectedIndices.Count == 0 ? null : day.GetUserInputs()[listViewInputs.SelectedIndices[0]];
         }
 
         private void dateTimePickerDay_ValueChanged(object sender, EventArgs e)

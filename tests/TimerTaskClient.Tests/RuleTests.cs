@@ -64,14 +64,14 @@ namespace TimerTaskClient.Tests
             day.SetDayIsAway(true);
             day.SetDayIsAway(true);
             Assert.False(day.GetStatusProblem());
-            UserInput away = day.GetuserInputs().Last();
-            Assert.Equal(3, day.GetuserInputs().Count);
+            UserInput away = day.GetUserInputs().Last();
+            Assert.Equal(3, day.GetUserInputs().Count);
             Assert.True(away.GetDayAway());
             Assert.Equal(Day, away.GetDate());
             Assert.Equal(TimeSpan.Zero, away.GetDuration());
 
             day.SetDayIsAway(false);
-            Assert.Equal(2, day.GetuserInputs().Count);
+            Assert.Equal(2, day.GetUserInputs().Count);
             Assert.True(day.GetStatusProblem());
             Assert.Empty(GlobalVariables.listOfDeletedInputs);
 
@@ -80,7 +80,7 @@ namespace TimerTaskClient.Tests
             serverDay.AddUserInput(serverAway);
             Assert.True(serverDay.GetDayIsAway());
             serverDay.SetDayIsAway(false);
-            Assert.Empty(serverDay.GetuserInputs());
+            Assert.Empty(serverDay.GetUserInputs());
             Assert.Equal(new[] { serverAway }, GlobalVariables.listOfDeletedInputs);
         }
 
@@ -102,7 +102,7 @@ namespace TimerTaskClient.Tests
             day.RemoveUserInput(newRemoved);
             day.RemoveUserInput(serverRemoved);
             Assert.Equal(new[] { serverInput, serverRemoved }, GlobalVariables.listOfDeletedInputs);
-            Assert.Empty(day.GetuserInputs());
+            Assert.Empty(day.GetUserInputs());
             day.DeleteUserInput(3);
             Assert.True(day.GetStatusProblem());
         }
@@ -196,7 +196,7 @@ namespace TimerTaskClient.Tests
             Assert.True(GlobalVariables.wrongInput);
             Assert.Empty(ServerCategories());
 
-            day.GetuserInputs()[0].SetTopCategory("Angebot");
+            day.GetUserInputs()[0].SetTopCategory("Angebot");
             Assert.Empty(Ui.MessageBoxes(PreperationForServerCom.SendUserInputsToTimerTaskServer));
             Assert.False(GlobalVariables.wrongInput);
             Assert.Equal(new[] { "123456" }, ServerCategories());
@@ -208,11 +208,11 @@ namespace TimerTaskClient.Tests
             Assert.Contains("Gültige Eingaben", Assert.Single(messages));
             Assert.Equal(new[] { "Sonstiges" }, ServerCategories());
             Assert.Contains(GlobalVariables.userInputs, i => i.GetCategory() == "Kaffeepause");
-            Assert.Contains(day.GetuserInputs(), i => i.GetCategory() == "Kaffeepause");
+            Assert.Contains(day.GetUserInputs(), i => i.GetCategory() == "Kaffeepause");
 
             // An entry deleted here that the server no longer holds: the deletion fails, stays
             // listed, and the new entry is not sent past it.
-            UserInput gone = day.GetuserInputs().Single(i => i.GetCategory() == "Sonstiges");
+            UserInput gone = day.GetUserInputs().Single(i => i.GetCategory() == "Sonstiges");
             Assert.True(new ServerComREST().DeleteEntities(new List<UserInput>() { gone }));
             day.RemoveUserInput(gone);
             day.AddUserInput(new UserInput(-1, "Technisches", "Besprechungen", "", GlobalVariables.email, date, H(15), H(16), false, true, false));

@@ -106,7 +106,7 @@ namespace TimerTaskClient.Tests
             view.buttonAdd.PerformClick();
             view.buttonSend.PerformClick();
             Assert.Empty(ServerTimes(date));
-            Assert.True(PreperationForServerCom.GetDayDateObject(date.Year, date.Month, date.Day).GetuserInputs().Single().GetEntryChanged());
+            Assert.True(PreperationForServerCom.GetDayDateObject(date.Year, date.Month, date.Day).GetUserInputs().Single().GetEntryChanged());
             form.Close();
         }
 

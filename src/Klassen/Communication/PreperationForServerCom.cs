@@ -52,7 +52,7 @@ namespace TimerTaskClient.Klassen.Communication
                     int day = changedInput.GetDate().Day;
 
                     List<UserInput> userInputs = new List<UserInput>();
-                    userInputs = GetDayDateObject(year, month, day).GetuserInputs();
+                    userInputs = GetDayDateObject(year, month, day).GetUserInputs();
 
                     //delete all user inputs of this day that are not marked as away
                     for (int i = 0; i < userInputs.Count; )
@@ -250,7 +250,7 @@ namespace TimerTaskClient.Klassen.Communication
 
             foreach (DayDateClass day in GlobalVariables.days)
             {
-                foreach (UserInput userInput in day.GetuserInputs())
+                foreach (UserInput userInput in day.GetUserInputs())
                 {
                     if (userInput.GetEntryChanged() == true)
                     {
