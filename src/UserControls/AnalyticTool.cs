@@ -122,7 +122,7 @@ namespace TimerTaskClient.UserControls
 
             // The server request runs off the UI thread. Invoke then moves the display back onto
             // the UI thread, which the controls require.
-            Thread treadsearch = new Thread(() =>
+            Thread threadSearch = new Thread(() =>
             {
                 inputsByCategory = LicenseValidation.GetInputsByOrder(categoryName);
                 Invoke(() =>
@@ -130,7 +130,7 @@ namespace TimerTaskClient.UserControls
                     ShowCategoryData();
                 });
             });
-            treadsearch.Start();
+            threadSearch.Start();
         }
 
         /// <summary>
@@ -266,7 +266,7 @@ namespace TimerTaskClient.UserControls
                 User employee = (User)result.FocusedItem.Tag;
                 if (GlobalVariables.userRight.Equals(User.UserRight.analyse))
                 {
-                    var treadsearch = new Thread(() =>
+                    var threadSearch = new Thread(() =>
                     {
                         inputsByEmployee = LicenseValidation.GetUserInputsByEmployeeTimerTaskServer(employee.GetEmail());
 
@@ -278,7 +278,7 @@ namespace TimerTaskClient.UserControls
                             navigation[0].Enabled = true;
                         });
                     });
-                    treadsearch.Start();
+                    threadSearch.Start();
                 }
                 else
                 {
@@ -302,7 +302,7 @@ namespace TimerTaskClient.UserControls
                 // order be clicked before its results are shown.
                 Order order = clickedOrder;
 
-                var treadsearch = new Thread(() =>
+                var threadSearch = new Thread(() =>
                 {
                     List<UserInput> inputs = LicenseValidation.GetInputsByOrder(order.GetOrderName());
                     // Sorting by date is needed for the date grouping in ShowOrderData.
@@ -321,7 +321,7 @@ namespace TimerTaskClient.UserControls
                         navigation[0].Enabled = true;
                     });
                 });
-                treadsearch.Start();
+                threadSearch.Start();
             }
         }
 
@@ -395,7 +395,7 @@ namespace TimerTaskClient.UserControls
             }
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void checkBoxKW_CheckedChanged(object sender, EventArgs e)
         {
             searchKW = checkBoxKW.Checked;
 
@@ -655,7 +655,7 @@ namespace TimerTaskClient.UserControls
                 {
                     // Set to true once an existing entry for this employee and subcategory was
                     // found and extended. A new entry is created only when it stays false.
-                    bool notCreated = false;
+                    bool entryFound = false;
                     for (int k = 0; k < subCategoryData.Count; k++)
                     {
                         // Entries are keyed by the pair (employee, subcategory). The scan is
@@ -663,11 +663,11 @@ namespace TimerTaskClient.UserControls
                         if (subCategoryData[k].userName.Equals(currentEmployee) && subCategoryData[k].subCategoryName.Equals(inputsByCategory[i].GetSubCategory()))
                         {
                             subCategoryData[k].subCategoryDuration += inputsByCategory[i].GetDuration();
-                            notCreated = true;
+                            entryFound = true;
                             break;
                         }
                     }
-                    if (!notCreated)
+                    if (!entryFound)
                     {
                         SubCategoryFinder addSubCategoryData = new SubCategoryFinder();
                         addSubCategoryData.userName = currentEmployee;
@@ -984,7 +984,7 @@ namespace TimerTaskClient.UserControls
             this.checkBoxKW.TabIndex = 18;
             this.checkBoxKW.Text = "KW";
             this.checkBoxKW.UseVisualStyleBackColor = true;
-            this.checkBoxKW.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.checkBoxKW.CheckedChanged += new System.EventHandler(this.checkBoxKW_CheckedChanged);
             // 
             // checkBoxNewOrders
             // 

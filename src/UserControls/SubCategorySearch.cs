@@ -27,7 +27,7 @@ namespace TimerTaskClient.UserControls
             listViewResults.Items.Clear();
 
             // The server requests run off the UI thread, the display is put back onto it.
-            Thread treadsearch = new Thread(() =>
+            Thread threadSearch = new Thread(() =>
             {
                 List<UserInput> inputs = new List<UserInput>();
                 if (GlobalVariables.userRight == User.UserRight.analyse)
@@ -71,7 +71,7 @@ namespace TimerTaskClient.UserControls
                     }
                 });
             });
-            treadsearch.Start();
+            threadSearch.Start();
         }
     }
 }
