@@ -44,7 +44,7 @@ namespace TimerTaskClient.GUIelements
         public void InitUserInputList(List<UserInput> inputs)
         {
             userInputs = inputs;
-            TimeSpan sum = new TimeSpan(0);
+            TimeSpan sum = TimeSpan.Zero;
             foreach (UserInput input in userInputs)
             {
                 sum += input.GetDuration();
@@ -56,8 +56,8 @@ namespace TimerTaskClient.GUIelements
         {
             flowLayoutTop.Controls.Clear();
             flowLayoutBottom.Controls.Clear();
-            sumTop = new TimeSpan(0);
-            sumBottom = new TimeSpan(0);
+            sumTop = TimeSpan.Zero;
+            sumBottom = TimeSpan.Zero;
             labelSumTop.Text = "Summe: 0,00 h";
             labelSumBottom.Text = "Summe: 0,00 h";
         }

@@ -611,7 +611,7 @@ namespace TimerTaskClient.UserControls
                 analyticResultsTableDiagram1.AddResult(GlobalVariables.topCategories[i].GetName(), "", duration[i], null, null, null);
             }
 
-            sumOfTime = new TimeSpan(0);
+            sumOfTime = TimeSpan.Zero;
 
             foreach (TimeSpan span in duration)
             {
@@ -642,9 +642,9 @@ namespace TimerTaskClient.UserControls
             string lastEmployee = "";
             string currentEmployee;
 
-            TimeSpan durationByUser = new TimeSpan(0);
+            TimeSpan durationByUser = TimeSpan.Zero;
 
-            TimeSpan durationByEmployee = new TimeSpan(0);
+            TimeSpan durationByEmployee = TimeSpan.Zero;
             for (int i = 0; i < inputsByCategory.Count; i++)
             {
                 currentEmployee = inputsByCategory[i].GetEmployee();
@@ -687,7 +687,7 @@ namespace TimerTaskClient.UserControls
                         durations.Add(durationByUser);
                     }
                     allEmployees.Add(currentEmployee);
-                    durationByUser = new TimeSpan(0);
+                    durationByUser = TimeSpan.Zero;
                     lastEmployee = currentEmployee;
                 }
 

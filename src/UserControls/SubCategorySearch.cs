@@ -65,7 +65,7 @@ namespace TimerTaskClient.UserControls
                 {
                     foreach (SubCategoryInputs subCategory in subCategories)
                     {
-                        TimeSpan sum = new TimeSpan(0);
+                        TimeSpan sum = TimeSpan.Zero;
                         subCategory.GetUserInputs().ForEach(input => sum += input.GetDuration());
                         listViewResults.Items.Add(new ListViewItem(new[] { subCategory.GetName(), subCategory.GetUserInputs().Count.ToString(), sum.TotalHours.ToString("0.00") + " h" }));
                     }

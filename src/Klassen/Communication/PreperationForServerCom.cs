@@ -272,18 +272,18 @@ namespace TimerTaskClient.Klassen.Communication
                                 // keeps the entry's ID; the others get -1. An entry from 09:00
                                 // has no first piece, and 09:15–12:00 keeps the ID.
                                 UserInput pause1Start = new UserInput(userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), userInput.GetStartTime(), Properties.Settings.Default.pause1Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
-                                UserInput pause1Ende = new UserInput(pause1Start.GetDuration() > new TimeSpan(0) ? -1 : userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause1Ende, Properties.Settings.Default.pause2Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
+                                UserInput pause1Ende = new UserInput(pause1Start.GetDuration() > TimeSpan.Zero ? -1 : userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause1Ende, Properties.Settings.Default.pause2Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
                                 UserInput pause2Ende = new UserInput(-1, userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause2Ende, Properties.Settings.Default.pause3Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
                                 UserInput pause3Ende = new UserInput(-1, userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause3Ende, userInput.GetEndTime(), userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
 
-                                if (pause1Start.GetDuration() > new TimeSpan(0))
+                                if (pause1Start.GetDuration() > TimeSpan.Zero)
                                     changedInputs.Add(pause1Start);
                                 changedInputs.Add(pause1Ende);
                                 changedInputs.Add(pause2Ende);
                                 // The last piece is left out when its duration is not positive,
                                 // e.g. it would run 15:15–15:10 if the entry ends inside the third
                                 // break.
-                                if (pause3Ende.GetDuration() > new TimeSpan(0))
+                                if (pause3Ende.GetDuration() > TimeSpan.Zero)
                                     changedInputs.Add(pause3Ende);
                             }
                             else if (userInput.GetEndTime() > Properties.Settings.Default.pause1Start &&
@@ -292,13 +292,13 @@ namespace TimerTaskClient.Klassen.Communication
                                 Properties.Settings.Default.pause2Start > userInput.GetStartTime())
                             {
                                 UserInput pause1Start = new UserInput(userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), userInput.GetStartTime(), Properties.Settings.Default.pause1Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
-                                UserInput pause1Ende = new UserInput(pause1Start.GetDuration() > new TimeSpan(0) ? -1 : userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause1Ende, Properties.Settings.Default.pause2Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
+                                UserInput pause1Ende = new UserInput(pause1Start.GetDuration() > TimeSpan.Zero ? -1 : userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause1Ende, Properties.Settings.Default.pause2Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
                                 UserInput pause2Ende = new UserInput(-1, userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause2Ende, userInput.GetEndTime(), userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
 
-                                if (pause1Start.GetDuration() > new TimeSpan(0))
+                                if (pause1Start.GetDuration() > TimeSpan.Zero)
                                     changedInputs.Add(pause1Start);
                                 changedInputs.Add(pause1Ende);
-                                if (pause2Ende.GetDuration() > new TimeSpan(0))
+                                if (pause2Ende.GetDuration() > TimeSpan.Zero)
                                     changedInputs.Add(pause2Ende);
                             }
                             else if (userInput.GetEndTime() > Properties.Settings.Default.pause2Start &&
@@ -307,13 +307,13 @@ namespace TimerTaskClient.Klassen.Communication
                                 Properties.Settings.Default.pause3Start > userInput.GetStartTime())
                             {
                                 UserInput pause2Start = new UserInput(userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), userInput.GetStartTime(), Properties.Settings.Default.pause2Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
-                                UserInput pause2Ende = new UserInput(pause2Start.GetDuration() > new TimeSpan(0) ? -1 : userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause2Ende, Properties.Settings.Default.pause3Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
+                                UserInput pause2Ende = new UserInput(pause2Start.GetDuration() > TimeSpan.Zero ? -1 : userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause2Ende, Properties.Settings.Default.pause3Start, userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
                                 UserInput pause3Ende = new UserInput(-1, userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause3Ende, userInput.GetEndTime(), userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
 
-                                if (pause2Start.GetDuration() > new TimeSpan(0))
+                                if (pause2Start.GetDuration() > TimeSpan.Zero)
                                     changedInputs.Add(pause2Start);
                                 changedInputs.Add(pause2Ende);
-                                if (pause3Ende.GetDuration() > new TimeSpan(0))
+                                if (pause3Ende.GetDuration() > TimeSpan.Zero)
                                     changedInputs.Add(pause3Ende);
                             }
                             else if (userInput.GetEndTime() > Properties.Settings.Default.pause1Start &&
@@ -326,7 +326,7 @@ namespace TimerTaskClient.Klassen.Communication
                                 if (Properties.Settings.Default.pause1Start == userInput.GetStartTime())
                                 {
                                     UserInput pause1Ende = new UserInput(userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause1Ende, userInput.GetEndTime(), userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
-                                    if (pause1Ende.GetDuration() > new TimeSpan(0))
+                                    if (pause1Ende.GetDuration() > TimeSpan.Zero)
                                         changedInputs.Add(pause1Ende);
                                 }
                                 else
@@ -335,7 +335,7 @@ namespace TimerTaskClient.Klassen.Communication
                                     UserInput pause1Ende = new UserInput(-1, userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause1Ende, userInput.GetEndTime(), userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
 
                                     changedInputs.Add(pause1Start);
-                                    if (pause1Ende.GetDuration() > new TimeSpan(0))
+                                    if (pause1Ende.GetDuration() > TimeSpan.Zero)
                                         changedInputs.Add(pause1Ende);
                                 }
                             }
@@ -345,7 +345,7 @@ namespace TimerTaskClient.Klassen.Communication
                                 if (Properties.Settings.Default.pause2Start == userInput.GetStartTime())
                                 {
                                     UserInput pause2Ende = new UserInput(userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause2Ende, userInput.GetEndTime(), userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
-                                    if (pause2Ende.GetDuration() > new TimeSpan(0))
+                                    if (pause2Ende.GetDuration() > TimeSpan.Zero)
                                         changedInputs.Add(pause2Ende);
                                 }
                                 else
@@ -354,7 +354,7 @@ namespace TimerTaskClient.Klassen.Communication
                                     UserInput pause2Ende = new UserInput(-1, userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause2Ende, userInput.GetEndTime(), userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
 
                                     changedInputs.Add(pause2Start);
-                                    if (pause2Ende.GetDuration() > new TimeSpan(0))
+                                    if (pause2Ende.GetDuration() > TimeSpan.Zero)
                                         changedInputs.Add(pause2Ende);
                                 }
                             }
@@ -364,7 +364,7 @@ namespace TimerTaskClient.Klassen.Communication
                                 if (Properties.Settings.Default.pause3Start == userInput.GetStartTime())
                                 {
                                     UserInput pause3Ende = new UserInput(userInput.GetID(), userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause3Ende, userInput.GetEndTime(), userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
-                                    if (pause3Ende.GetDuration() > new TimeSpan(0))
+                                    if (pause3Ende.GetDuration() > TimeSpan.Zero)
                                         changedInputs.Add(pause3Ende);
                                 }
                                 else
@@ -373,7 +373,7 @@ namespace TimerTaskClient.Klassen.Communication
                                     UserInput pause3Ende = new UserInput(-1, userInput.GetTopCategory(), userInput.GetCategory(), userInput.GetSubCategory(), userInput.GetEmployee(), userInput.GetDate(), Properties.Settings.Default.pause3Ende, userInput.GetEndTime(), userInput.GetDayAway(), userInput.GetEntryChanged(), userInput.GetSpecialExpense());
 
                                     changedInputs.Add(pause3Start);
-                                    if (pause3Ende.GetDuration() > new TimeSpan(0))
+                                    if (pause3Ende.GetDuration() > TimeSpan.Zero)
                                         changedInputs.Add(pause3Ende);
                                 }
 
