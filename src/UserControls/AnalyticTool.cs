@@ -561,7 +561,6 @@ namespace TimerTaskClient.UserControls
             // slot 3 collects the rest.
             TimeSpan[] duration = new TimeSpan[GlobalVariables.topCategories.Count + 1];
             bool isDefaultCategory = true;
-            TimeSpan sumOfTime;
 
             foreach (var userInput in inputsByEmployee)
             {
@@ -610,13 +609,6 @@ namespace TimerTaskClient.UserControls
             {
                 analyticResultsTableDiagram1.AddResult(GlobalVariables.topCategories[i].GetName(), "", duration[i], null, null, null);
             }
-
-            sumOfTime = TimeSpan.Zero;
-
-            foreach (TimeSpan span in duration)
-            {
-                sumOfTime += span;
-            }
         }
 
         private void ShowCategoryData()
@@ -633,9 +625,6 @@ namespace TimerTaskClient.UserControls
             DateTime start = analyticResultsTableDiagram1.GetStartDate();
             DateTime stop = analyticResultsTableDiagram1.GetEndDate();
 
-            DateTime lastDate = DateTime.Parse("01.01.1800");
-            DateTime currentDate;
-
             List<TimeSpan> durations = new List<TimeSpan>();
 
             List<string> allEmployees = new List<string>();
@@ -643,12 +632,9 @@ namespace TimerTaskClient.UserControls
             string currentEmployee;
 
             TimeSpan durationByUser = TimeSpan.Zero;
-
-            TimeSpan durationByEmployee = TimeSpan.Zero;
             for (int i = 0; i < inputsByCategory.Count; i++)
             {
                 currentEmployee = inputsByCategory[i].GetEmployee();
-                currentDate = inputsByCategory[i].GetDate();
                 //Enthält die Subkategorien
 
                 if (inputsByCategory[i].GetDate() >= start && inputsByCategory[i].GetDate() <= stop)
@@ -697,7 +683,6 @@ namespace TimerTaskClient.UserControls
 
                 if (inputsByCategory[i].GetDate() >= start && inputsByCategory[i].GetDate() <= stop)
                 {
-                    durationByEmployee += currentDuration;
                     durationByUser += currentDuration;
                 }
             }

@@ -32,7 +32,6 @@ namespace TimerTaskClient.Klassen.Communication
                 if (changedInput.GetDayAway() == false && allChangedInputs.Any(input => input.GetDayAway() && input.GetDate() == changedInput.GetDate()))
                     continue;
 
-                changedInput.GetCategory();
                 string topCategory = changedInput.GetTopCategory();
                 if (topCategory != null)
                 {
@@ -51,8 +50,7 @@ namespace TimerTaskClient.Klassen.Communication
                     int month = changedInput.GetDate().Month;
                     int day = changedInput.GetDate().Day;
 
-                    List<UserInput> userInputs = new List<UserInput>();
-                    userInputs = GetDayDateObject(year, month, day).GetUserInputs();
+                    List<UserInput> userInputs = GetDayDateObject(year, month, day).GetUserInputs();
 
                     //delete all user inputs of this day that are not marked as away
                     for (int i = 0; i < userInputs.Count; )

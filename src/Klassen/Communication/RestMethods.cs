@@ -62,20 +62,6 @@ namespace TimerTaskClient.Klassen.Communication
 
 
 
-            if (content != null)
-            {
-                try
-                {
-                    MemoryStream jsonObject = new MemoryStream();
-                    JsonSerializer.Serialize(jsonObject, content, (JsonSerializerOptions)null);
-                    var size = jsonObject.ToArray().Length;
-                }
-                catch (Exception)
-                {
-                }
-            }
-
-
             // send request
             try
             {
