@@ -439,7 +439,6 @@ namespace TimerTaskClient {
             // 
             analyticTool1.Location = new Point(185, 40);
             analyticTool1.Name = "analyticTool1";
-            analyticTool1.Size = new Size(917, 525);
             analyticTool1.TabIndex = 33;
             // 
             // MainForm

@@ -54,7 +54,11 @@ namespace TimerTaskClient.Tests
             Assert.Contains("1312345", Listed(tool));
             Assert.DoesNotContain("Besprechungen", Listed(tool));
 
-            Ui.Get<CheckBox>(tool, "checkBoxKW").Checked = true;
+            CheckBox checkBoxKW = Ui.Get<CheckBox>(tool, "checkBoxKW");
+            Panel panelSearch = Ui.Get<Panel>(tool, "panelSearch");
+            Point middle = new Point(checkBoxKW.Left + checkBoxKW.Width / 2, checkBoxKW.Top + checkBoxKW.Height / 2);
+            Assert.True(panelSearch.ClientRectangle.Contains(middle), checkBoxKW.Bounds + " outside " + panelSearch.ClientRectangle);
+            checkBoxKW.Checked = true;
             Ui.Get<Label>(tool, "labelYear").Text = "2026";
             SpecialTextBox week = Ui.Get<SpecialTextBox>(tool, "specialTextBoxKW");
             week.Text = "23";
